@@ -1,3 +1,4 @@
+using System;
 using System.Collections;
 using System.ComponentModel;
 using System.Windows.Forms;
@@ -621,8 +622,68 @@ namespace GarvoBex {
 
 		private System.ComponentModel.IContainer components;
 
+		public Form1() {
+			InitializeComponent();
+			logViewDialog = new LogViewDialog();
+			optionsDialog = new OptionsDialog();
+			viewDiagnosticDialog = new ViewDiagnosticsDialog();
+			DVTdialog = new DVTstatusDialog();
+			dialogTitleBase = Text;
+			string settings = getPathToToolSettings();
+			CurConfigFileName = Path.Combine(settings, "Untitled.rdm");
+			updateDialogTitle();
+			string logFilename = Path.Combine(settings, "ModuleIdentity.log");
+			logViewData = new StringBuilder(File.Exists(logFilename) ? File.ReadAllText(logFilename) : "");
+			logViewDialog.logViewTextBox.Text = logViewData.ToString();
+			logWriter = new StreamWriter(logFilename, true, Encoding.ASCII);
+			logWriter.AutoFlush = true;
+
+			// the module's codes for the input types and filters, and their lists
+			string[] types = { "Not used", "Digital", "Analog", "Frequency" };
+			uint[] filters = { 0, 10, 20, 50, 100 };
+			for (int i = 0; i < types.Length; i++) {
+				inputTypeCode2Name[i] = types[i];
+				inputTypeName2Code[types[i]] = i;
+			}
+			for (int i = 0; i < filters.Length; i++) {
+				filterCode2Index[filters[i]] = i;
+				filterIndex2Code[i] = filters[i];
+			}
+			for (int n = 1; n <= 6; n++) {
+				comboBoxNamed(groupBox2, "Input", n, "TypeListBox").Items.AddRange(types);
+				foreach (uint f in filters)
+					comboBoxNamed(groupBox2, "Input", n, "Filter").Items.Add(f == 0 ? "None" : f + " ms");
+			}
+
+			// options, as saveOptions writes them
+			optionsFilename = Path.Combine(settings, "Options.txt");
+			if (File.Exists(optionsFilename)) {
+				foreach (string line in File.ReadAllLines(optionsFilename)) {
+					int close = line.IndexOf("> = ");
+					if (line.StartsWith("Opt<") && close > 0)
+						Options[line.Substring(4, close - 4)] = line.Substring(close + 4);
+				}
+				StreamReader opt = new StreamReader(optionsFilename, Encoding.ASCII);
+				loadControls(opt, optionsDialog.Controls, 8);
+				opt.Close();
+			}
+			string value;
+			DVTdialog.IncludeAdditionalDetailsCheckBox.Checked = Options.TryGetValue("IncludeDVTdetails", out value) && value == "1";
+			CANloopbackForDVTmenuItem.Checked = Options.TryGetValue("CANloopbackForDVT", out value) && value == "1";
+			curDVTmodeMenuItem = DVTmode00MenuItem;
+			recordDVTmode(Options.TryGetValue("DVTmode", out value) ? Convert.ToInt32(value, 10) : 0);
+			DVTmenuItem.Visible = DVTmode != DVTmodeType.Normal;
+			getAINformatFromOptionsDialog();
+
+			// the CAN link, then the module's identity
+			Module1.connect();
+			DLAtimer.Start();
+			ModuleIdentityRefreshAllButton_Click(null, null);
+		}
+
 		private void DisposeDialogs() {
 			Module1.shuttingDown = true;
+			Module1.disconnect();
 
 			logViewDialog.Close();
 			viewDiagnosticDialog.Close();

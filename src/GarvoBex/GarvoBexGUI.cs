@@ -280,6 +280,7 @@ namespace GarvoBex {
 
         private void ModuleIdentityRefreshAllButton_Click(Object sender, EventArgs e) {
 			clearModuleInfo();    // flush display of responses
+			acceptNextAddrClaimAsRDM = true;
 			requestAddrClaim();    // request address claims again
 		}
 
@@ -667,6 +668,12 @@ public class MyMACinfo {
 
        
 class App {
+    [STAThread]
+    public static void Main() {
+        Application.ThreadException += OnUnhandled;
+        Application.Run(new GarvoBex.Form1());
+    }
+
     public static void OnUnhandled(Object sender, System.Threading.ThreadExceptionEventArgs e) {
         MessageBox.Show(e.Exception.Message, "Global Exception");
         Application.ExitThread();

@@ -101,6 +101,11 @@ namespace GarvoBex
 			}
 		}
 
+		private void onPotentialChangeSelectedInput(object sender, EventArgs e)
+		{
+			currentInputListBoxIndex = InputListBox.SelectedIndex;
+		}
+
 		public uint getHarnessAddress()
 		{
 			uint addresses = 0;

@@ -171,7 +171,6 @@ namespace GarvoBex
             this.statusTable.RowHeadersVisible = false;
             this.statusTable.RowTemplate.Height = 25;
             this.statusTable.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.statusTable.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullColumnSelect;
             this.statusTable.Size = new System.Drawing.Size(950, 45);
             this.statusTable.TabIndex = 0;
             // 
@@ -292,6 +291,7 @@ namespace GarvoBex
             this.Column11.Name = "Column11";
             this.Column11.ReadOnly = true;
             this.Column11.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.statusTable.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullColumnSelect;
             this.Column11.Width = 110;
             // 
             // TesterNotesTextBox

@@ -1,0 +1,129 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace GarvoBex {
+	public enum DVTmodeType { Normal, Gang, EMC, ESD, Inductive }
+
+	public enum ModuleInfoTimerState { }
+
+	// Help->About
+	public class AboutBox : Form {
+		public AboutBox() {
+			Label label = new Label();
+			label.Location = new Point(20, 20);
+			label.Size = new Size(260, 40);
+			label.Text = Application.ProductName + "\nVersion " + Application.ProductVersion;
+			Button ok = new Button();
+			ok.DialogResult = DialogResult.OK;
+			ok.Location = new Point(110, 70);
+			ok.Text = "OK";
+			Controls.Add(label);
+			Controls.Add(ok);
+			AcceptButton = ok;
+			ClientSize = new Size(300, 110);
+			FormBorderStyle = FormBorderStyle.FixedDialog;
+			MaximizeBox = MinimizeBox = false;
+			StartPosition = FormStartPosition.CenterParent;
+			Text = "About " + Application.ProductName;
+		}
+	}
+
+	// View->module identity log (modeless: closing hides it)
+	public class LogViewDialog : Form {
+		public TextBox logViewTextBox = new TextBox();
+
+		public LogViewDialog() {
+			logViewTextBox.Name = "logViewTextBox";
+			logViewTextBox.Multiline = true;
+			logViewTextBox.ReadOnly = true;
+			logViewTextBox.ScrollBars = ScrollBars.Both;
+			logViewTextBox.WordWrap = false;
+			logViewTextBox.Font = new Font(FontFamily.GenericMonospace, 8.25F);
+			logViewTextBox.Dock = DockStyle.Fill;
+			Controls.Add(logViewTextBox);
+			ClientSize = new Size(900, 300);
+			Text = "Module identity log";
+			FormClosing += (sender, e) => Module1.closeModelessDialog(this, e);
+		}
+	}
+
+	// note added to the identity log line
+	public class LogWithNoteDialog : Form {
+		public TextBox NotesTextBox = new TextBox();
+
+		public LogWithNoteDialog() {
+			NotesTextBox.Location = new Point(15, 15);
+			NotesTextBox.Size = new Size(370, 20);
+			Button ok = new Button();
+			ok.DialogResult = DialogResult.OK;
+			ok.Location = new Point(160, 50);
+			ok.Text = "OK";
+			Controls.Add(NotesTextBox);
+			Controls.Add(ok);
+			AcceptButton = ok;
+			ClientSize = new Size(400, 85);
+			FormBorderStyle = FormBorderStyle.FixedDialog;
+			MaximizeBox = MinimizeBox = false;
+			StartPosition = FormStartPosition.CenterParent;
+			Text = "Note for the log";
+		}
+	}
+
+	// Tools->Options: the 'opt'-tagged controls are saved in the options file
+	public class OptionsDialog : Form {
+		public ComboBox AINformatListBox = new ComboBox();
+
+		public OptionsDialog() {
+			Label label = new Label();
+			label.Location = new Point(15, 18);
+			label.Size = new Size(140, 20);
+			label.Text = "Analog input display:";
+			AINformatListBox.Name = "AINformatListBox";
+			AINformatListBox.Tag = "opt";
+			AINformatListBox.DropDownStyle = ComboBoxStyle.DropDownList;
+			AINformatListBox.Items.AddRange(new object[] { "0.00 V", "0.000 V", "0 mV" });
+			AINformatListBox.SelectedIndex = 0;
+			AINformatListBox.Location = new Point(160, 15);
+			Button ok = new Button();
+			ok.DialogResult = DialogResult.OK;
+			ok.Location = new Point(60, 55);
+			ok.Text = "OK";
+			Button cancel = new Button();
+			cancel.DialogResult = DialogResult.Cancel;
+			cancel.Location = new Point(160, 55);
+			cancel.Text = "Cancel";
+			Controls.Add(label);
+			Controls.Add(AINformatListBox);
+			Controls.Add(ok);
+			Controls.Add(cancel);
+			AcceptButton = ok;
+			CancelButton = cancel;
+			ClientSize = new Size(300, 95);
+			FormBorderStyle = FormBorderStyle.FixedDialog;
+			MaximizeBox = MinimizeBox = false;
+			StartPosition = FormStartPosition.CenterParent;
+			Text = "Options";
+		}
+	}
+
+	// Engineering test->View diagnostics (modeless: closing hides it)
+	public class ViewDiagnosticsDialog : Form {
+		public TextBox diagnosticsTextBox = new TextBox();
+
+		public ViewDiagnosticsDialog() {
+			diagnosticsTextBox.Multiline = true;
+			diagnosticsTextBox.ReadOnly = true;
+			diagnosticsTextBox.Font = new Font(FontFamily.GenericMonospace, 8.25F);
+			diagnosticsTextBox.Dock = DockStyle.Fill;
+			Controls.Add(diagnosticsTextBox);
+			ClientSize = new Size(420, 220);
+			Text = "Diagnostics";
+			FormClosing += (sender, e) => Module1.closeModelessDialog(this, e);
+		}
+	}
+
+	public class ReadWriteEEPROMdialog : Form { }
+
+	public class ReadMemDialog : Form { }
+}
