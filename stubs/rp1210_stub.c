@@ -138,7 +138,7 @@ static void module_init(Module *m, int k)
 	m->parm[12] = 0x0000FA03u;
 	m->parm[13] = (6000u << 16) | 0xFFFFu;
 	m->parm[14] = 0xFFFFu;
-	m->parm[15] = 0xFFFFFFFFu;
+	m->parm[15] = 0xFF055555u;              /* harness: no input, all outputs off */
 	for (i = 1; i <= 10; i++) {
 		m->freq[i] = 200;
 		m->duty[i] = 50;

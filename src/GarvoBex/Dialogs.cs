@@ -109,15 +109,19 @@ namespace GarvoBex {
 
 	// Engineering test->View diagnostics (modeless: closing hides it)
 	public class ViewDiagnosticsDialog : Form {
-		public TextBox diagnosticsTextBox = new TextBox();
+		public TextBox diagnosticsTextBox = new TextBox(), inputStatesTextBox = new TextBox();
 
 		public ViewDiagnosticsDialog() {
-			diagnosticsTextBox.Multiline = true;
-			diagnosticsTextBox.ReadOnly = true;
-			diagnosticsTextBox.Font = new Font(FontFamily.GenericMonospace, 8.25F);
-			diagnosticsTextBox.Dock = DockStyle.Fill;
-			Controls.Add(diagnosticsTextBox);
-			ClientSize = new Size(420, 220);
+			foreach (TextBox box in new[] { diagnosticsTextBox, inputStatesTextBox }) {
+				box.Multiline = true;
+				box.ReadOnly = true;
+				box.Font = new Font(FontFamily.GenericMonospace, 8.25F);
+				box.Dock = DockStyle.Top;
+				box.Height = 210;
+				Controls.Add(box);
+			}
+			inputStatesTextBox.Height = 40;
+			ClientSize = new Size(520, 250);
 			Text = "Diagnostics";
 			FormClosing += (sender, e) => Module1.closeModelessDialog(this, e);
 		}

@@ -106,6 +106,22 @@ namespace GarvoBex
 			currentInputListBoxIndex = InputListBox.SelectedIndex;
 		}
 
+		// show the addresses that getHarnessAddress makes
+		public void setHarnessAddress(uint addresses)
+		{
+			InputListBox.SelectedIndex = (int)((addresses >> 24) + 1) & 0xFF;
+			currentInputListBoxIndex = InputListBox.SelectedIndex;
+			for (int i = 1; i <= 10; ++i, addresses >>= 2)
+			{
+				uint address = addresses & 3;
+				CheckBox checkb = checkBox(i);
+				checkb.Checked = (address != 1);
+				onOutputSelectClick(checkb, null);
+				if (address != 1)
+					radioButton(i, (address == 0) ? 0 : (int)address - 1).Checked = true;
+			}
+		}
+
 		public uint getHarnessAddress()
 		{
 			uint addresses = 0;

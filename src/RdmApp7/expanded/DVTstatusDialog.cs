@@ -39,6 +39,60 @@ namespace GarvoBex
             }
         }
 
+        // a module's DVT report: its row, added on first sight, then kept up to date
+        public void onDVTreport(byte sa, byte[] d)
+        {
+            string sn = ((uint)(d[0] << 24 | d[1] << 16 | d[2] << 8 | d[3])).ToString();
+            uint cur = (uint)(d[4] | d[5] << 8 | d[6] << 16 | d[7] << 24), cum = cur >> 10;
+            int row = 0;
+            while (row < nRows && (string)statusTable.Rows[row].Cells[1].Value != sn)
+            {
+                row++;
+            }
+            if (row == nRows)
+            {
+                if (nRows == nTableRows)
+                {
+                    statusTable.Rows.Add();
+                    nTableRows++;
+                    resize(nTableRows);
+                }
+                nRows++;
+                setStatusTableTextCell(row, 1, sn);
+            }
+            latestSN = sn;
+            statusTable.Rows[row].Cells[0].Value = Module1.now();
+            setStatusTableTextCell(row, 2, sa.ToString());
+            bool faultNow = (cur & 0x3FF) != 0 || (d[8] & 15) != 0 || (d[9] & 15) != 0;
+            bool faultSeen = (cum & 0x3FF) != 0 || (d[8] >> 4) != 0 || (d[9] >> 4) != 0;
+            setStatusTableStatusCell(row, faultNow ? 1 : (faultSeen ? 2 : 0));
+            string outputs = statusString(cur, cum, 0, 5) + " " + statusString(cur, cum, 5, 5);
+            if ((string)statusTable.Rows[row].Cells[4].Value != outputs)
+            {
+                log(row, "outputs " + outputs);
+            }
+            setStatusTableTextCell(row, 4, outputs);
+            setStatusTableTextCell(row, 5, statusString(d[8], (uint)d[8] >> 4, 0, 4));
+            for (int k = 0; k < 4; k++)
+            {
+                setStatusTableTextCell(row, 6 + k, statusString((uint)d[9] >> k, (uint)d[9] >> (4 + k), 0, 1));
+            }
+            setStatusTableTextCell(row, 10, (d[10] | d[11] << 8).ToString());
+            uint t = (uint)(d[12] | d[13] << 8 | d[14] << 16 | d[15] << 24);
+            setStatusTableTextCell(row, 11, string.Format("{0:D2}:{1:D2}:{2:D2}", t / 3600u, t / 60u % 60u, t % 60u));
+        }
+
+        // a module's additional detail of a new fault, to the screen log and the log file
+        public unsafe void onDVTdetail(byte sa, byte[] d)
+        {
+            int cycle, stage;
+            string s = string.Format("SA {0}: output {1} (channel {2}) {3}, cycle {4}, stage {5}, loads {6} (expected {7})",
+                sa, d[0], mapIndex2Chan(d[0]), OutputFaultText(d[0], d[1]), mapMask2Cycle(d[2], &cycle), mapMask2Stage(d[3], &stage),
+                weight(d[4]), expectedLoads_x2(cycle, stage) / 2.0);
+            log2screen(s);
+            log(-1, s);
+        }
+
         // a module whose reports stopped gets the stale (blue) dot
         private void checkStale()
         {
