@@ -27,8 +27,18 @@ static class Tool
 		Module1.shuttingDown = false;
 		Form1 form = new Form1();
 		form.Show();
-		Pump(400);
+		PumpUntil(() => form.pendingResp == 0 && form.nextParmExpected == 15, 3000);
+		Pump(100);
 		return form;
+	}
+
+	public static void PumpUntil(Func<bool> done, int ms)
+	{
+		Stopwatch watch = Stopwatch.StartNew();
+		while (!done() && watch.ElapsedMilliseconds < ms) {
+			Application.DoEvents();
+			System.Threading.Thread.Sleep(5);
+		}
 	}
 
 	public static void Pump(int ms)
@@ -55,11 +65,11 @@ static class Tool
 		Call(o, handler, null, EventArgs.Empty);
 	}
 
-	// what the modules received and sent, as the stand-in traces it
-	public static string Trace()
+	// what the modules received and sent, as the stand-in traces it (from character from on)
+	public static string Trace(int from = 0)
 	{
 		using (var s = new FileStream(TraceFile, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
-			return new StreamReader(s).ReadToEnd();
+			return new StreamReader(s).ReadToEnd().Substring(from);
 	}
 
 	// answer the next modal dialog of type T when it shows

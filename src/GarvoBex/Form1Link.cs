@@ -105,7 +105,7 @@ namespace GarvoBex {
 			case 173: SNtextBox.Text = v; break;
 			case 175: SWpartNoTextBox.Text = v; SWverTextBox.Text = a; break;
 			case 133: configPartNoTextBox.Text = v; configVerTextBox.Text = a; break;
-			case 131: parmPartNoTextBox.Text = v; parmVerTextBox.Text = a; break;
+			case 131: parmPartNoTextBox.Text = v; parmVerTextBox.Text = (aux == 0xFFFF) ? "" : (aux / 100.0).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture); break;
 			}
 			pendingResp &= (ushort)~(1 << bit);
 			gotPendingResp((ushort)(1 << bit));
