@@ -509,7 +509,7 @@ namespace GarvoBex
             this.TransientOutputChan.Size = new System.Drawing.Size(65, 33);
             this.TransientOutputChan.TabIndex = 18;
             this.TransientOutputChan.Visible = false;
-            this.TransientOutputChan.TextChanged += new System.EventHandler(this.onTransientChanChanged);
+            this.TransientOutputChan.SelectedIndexChanged += new System.EventHandler(this.onTransientChanChanged);
             // 
             // TransientOutputChanLabel
             // 
