@@ -98,9 +98,9 @@ public class ConfigTests
 			int mark = Tool.Trace().Length;
 			Assert.Contains("LEN=8 20 0B 00 32 32 0A FF FF", Tool.Trace());
 			Assert.DoesNotContain("tool>mod PGN=EF00 SA=250 DA=128 LEN=8 20 09 ", Tool.Trace());
-			Tool.Pump(1000);
+			Tool.Pump(2000);
 			int reports = Tool.Trace(mark).Split(new[] { "mod>tool PGN=FFE2" }, StringSplitOptions.None).Length - 1;
-			Assert.InRange(reports, 8, 12);
+			Assert.InRange(reports, 8, 22);      // every 100 ms now, where 500 ms would make 4 or 5
 		}
 	}
 

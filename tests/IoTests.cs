@@ -47,6 +47,9 @@ public class IoTests
 			Assert.Contains("tool>mod PGN=EF00 SA=250 DA=128 LEN=8 31 01 00 00 00 32 FF FF", Tool.Trace());
 
 			int mark = Tool.Trace().Length;
+			freq.Text = "";
+			Tool.Call(form, "onPWMfreqValidating", freq, e);
+			Assert.False(e.Cancel);
 			freq.Text = "5000";
 			Tool.Call(form, "onPWMfreqValidating", freq, e);
 			Assert.True(e.Cancel);

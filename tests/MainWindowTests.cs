@@ -30,20 +30,26 @@ public class MainWindowTests
 			string log = File.ReadAllText(Path.Combine("Example Controls", "CM0410 config tool", "ModuleIdentity.log"));
 			Assert.Contains("Cur : ", log);
 			Assert.Contains("Cur : ", form.logViewDialog.logViewTextBox.Text);
+			Tool.WhenShown<LogWithNoteDialog>(d => { d.NotesTextBox.Text = "bench 4"; ((Button)d.AcceptButton).PerformClick(); });
+			Tool.Call(form, "onSaveToLog", form.saveIdentityWithNoteToLogMenuItem, EventArgs.Empty);
+			Assert.Contains(" : bench 4", File.ReadAllText(Path.Combine("Example Controls", "CM0410 config tool", "ModuleIdentity.log")));
 			Tool.Click(form, "onViewModuleIdentityLogClick");
 			Assert.False(form.logViewDialog.Visible);
 		}
 	}
 
 	[Fact]
-	public void OptionsSavedOnCloseAreBackAfterRestart()
+	public void OptionsSavedOnExitAreBackAfterRestart()
 	{
 		string dir;
 		using (Form1 form = Tool.Start()) {
 			dir = Tool.Dir;
-			form.optionsDialog.AINformatListBox.Text = "0 mV";
+			Tool.WhenShown<OptionsDialog>(d => { d.AINformatListBox.Text = "0 mV"; ((Button)d.AcceptButton).PerformClick(); });
+			Tool.Click(form, "onToolsOptionsClick");
+			Assert.Contains(".AINformatListBox = \"0 mV\"", File.ReadAllText(form.optionsFilename));
 			Tool.Get<ToolStripMenuItem>(form, "CANloopbackForDVTmenuItem").Checked = true;
-			form.Close();
+			Tool.Click(form, "onFileExit");
+			Assert.True(form.IsDisposed);
 		}
 		using (Form1 form = Tool.Start(1, dir)) {
 			Assert.Equal("0 mV", form.optionsDialog.AINformatListBox.Text);

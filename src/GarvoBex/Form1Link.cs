@@ -355,16 +355,16 @@ namespace GarvoBex {
 			Module1.issueObtanorCommand(0x31, (byte)i, (uint)freq << 16 | (ushort)duty, 250, Module1.RDMaddr);
 		}
 
-		// PWM frequency (1..1000 Hz) and duty (0..100 %) of an odd output
+		// PWM frequency (1..1000 Hz) and duty (0..100 %) of an odd output; an empty box sends nothing
 		private void onPWMfreqValidating(Object sender, System.ComponentModel.CancelEventArgs e) {
 			uint freq = 0;
-			if (Module1.validateNumericTextBox(ref freq, 1, 1000, sender, e))
+			if (((TextBox)sender).Text != "" && Module1.validateNumericTextBox(ref freq, 1, 1000, sender, e))
 				sendPWMfreq(ioNumberFromName(sender), (int)freq);
 		}
 
 		private void onPWMdutyValidating(Object sender, System.ComponentModel.CancelEventArgs e) {
 			uint duty = 0;
-			if (Module1.validateNumericTextBox(ref duty, 0, 100, sender, e))
+			if (((TextBox)sender).Text != "" && Module1.validateNumericTextBox(ref duty, 0, 100, sender, e))
 				sendPWMduty(ioNumberFromName(sender), (int)duty);
 		}
 

@@ -264,7 +264,7 @@ namespace GarvoBex {
 
 
         private void onFileExit(Object sender, System.EventArgs e) {
-			Application.ExitThread();
+			Close();
 		}
 
 

@@ -169,7 +169,7 @@ namespace GarvoBex
             this.statusTable.Name = "statusTable";
             this.statusTable.ReadOnly = true;
             this.statusTable.RowHeadersVisible = false;
-            this.statusTable.RowTemplate.Height = 25;
+            this.statusTable.RowTemplate.Height = 28;
             this.statusTable.ScrollBars = System.Windows.Forms.ScrollBars.None;
             this.statusTable.Size = new System.Drawing.Size(950, 45);
             this.statusTable.TabIndex = 0;
