@@ -14,18 +14,33 @@ namespace GarvoBex {
 			label.Location = new Point(20, 20);
 			label.Size = new Size(260, 40);
 			label.Text = Application.ProductName + "\nVersion " + Application.ProductVersion;
+			Controls.Add(label);
+			Dialogs.fixedDialog(this, "About " + Application.ProductName, 300, 110, 110);
+		}
+	}
+
+	static class Dialogs {
+		// a fixed-size dialog with an OK button (and Cancel beside it at cancelX, if any) on its last row
+		public static void fixedDialog(Form dialog, string text, int width, int height, int okX, int cancelX = 0) {
 			Button ok = new Button();
 			ok.DialogResult = DialogResult.OK;
-			ok.Location = new Point(110, 70);
+			ok.Location = new Point(okX, height - 40);
 			ok.Text = "OK";
-			Controls.Add(label);
-			Controls.Add(ok);
-			AcceptButton = ok;
-			ClientSize = new Size(300, 110);
-			FormBorderStyle = FormBorderStyle.FixedDialog;
-			MaximizeBox = MinimizeBox = false;
-			StartPosition = FormStartPosition.CenterParent;
-			Text = "About " + Application.ProductName;
+			dialog.Controls.Add(ok);
+			dialog.AcceptButton = ok;
+			if (cancelX != 0) {
+				Button cancel = new Button();
+				cancel.DialogResult = DialogResult.Cancel;
+				cancel.Location = new Point(cancelX, height - 40);
+				cancel.Text = "Cancel";
+				dialog.Controls.Add(cancel);
+				dialog.CancelButton = cancel;
+			}
+			dialog.ClientSize = new Size(width, height);
+			dialog.FormBorderStyle = FormBorderStyle.FixedDialog;
+			dialog.MaximizeBox = dialog.MinimizeBox = false;
+			dialog.StartPosition = FormStartPosition.CenterParent;
+			dialog.Text = text;
 		}
 	}
 
@@ -55,18 +70,8 @@ namespace GarvoBex {
 		public LogWithNoteDialog() {
 			NotesTextBox.Location = new Point(15, 15);
 			NotesTextBox.Size = new Size(370, 20);
-			Button ok = new Button();
-			ok.DialogResult = DialogResult.OK;
-			ok.Location = new Point(160, 50);
-			ok.Text = "OK";
 			Controls.Add(NotesTextBox);
-			Controls.Add(ok);
-			AcceptButton = ok;
-			ClientSize = new Size(400, 85);
-			FormBorderStyle = FormBorderStyle.FixedDialog;
-			MaximizeBox = MinimizeBox = false;
-			StartPosition = FormStartPosition.CenterParent;
-			Text = "Note for the log";
+			Dialogs.fixedDialog(this, "Note for the log", 400, 85, 160);
 		}
 	}
 
@@ -85,25 +90,9 @@ namespace GarvoBex {
 			AINformatListBox.Items.AddRange(new object[] { "0.00 V", "0.000 V", "0 mV" });
 			AINformatListBox.SelectedIndex = 0;
 			AINformatListBox.Location = new Point(160, 15);
-			Button ok = new Button();
-			ok.DialogResult = DialogResult.OK;
-			ok.Location = new Point(60, 55);
-			ok.Text = "OK";
-			Button cancel = new Button();
-			cancel.DialogResult = DialogResult.Cancel;
-			cancel.Location = new Point(160, 55);
-			cancel.Text = "Cancel";
 			Controls.Add(label);
 			Controls.Add(AINformatListBox);
-			Controls.Add(ok);
-			Controls.Add(cancel);
-			AcceptButton = ok;
-			CancelButton = cancel;
-			ClientSize = new Size(300, 95);
-			FormBorderStyle = FormBorderStyle.FixedDialog;
-			MaximizeBox = MinimizeBox = false;
-			StartPosition = FormStartPosition.CenterParent;
-			Text = "Options";
+			Dialogs.fixedDialog(this, "Options", 300, 95, 60, 160);
 		}
 	}
 

@@ -88,11 +88,11 @@ namespace GarvoBex {
 				value = Module1.getUlongMSB(p + 2);
 				aux = Module1.get2byteMSB(p + 6);
 			}
-			int bit = Array.IndexOf(identityItems, data[1]);
 			if (sa != Module1.RDMaddr)
 				return;
 			if (data[0] == 0x20 && data[1] < 16)
 				onParmReply(data[1], value);
+			int bit = Array.IndexOf(identityItems, data[1]);
 			if (data[0] != 0x13 || bit < 0)
 				return;
 			string v = Module1.formatNumber(value, 0xFFFFFFFF, true), a = Module1.formatNumber(aux, 0xFFFF, true);
@@ -159,13 +159,13 @@ namespace GarvoBex {
 				 || (((opt & 2) != 0) && tag.StartsWith("usr"))
 				 || (((opt & 4) != 0) && tag.StartsWith("o/p"))
 				 || (((opt & 8) != 0) && tag.StartsWith("opt"))) {
-					if (tag.EndsWith("chk") && ((CheckBox)c).Checked != (value == "true")) {
-						((CheckBox)c).Checked = (value == "true");
-						if (tag.StartsWith("o/p"))
-							updateOutput((CheckBox)c);
+					if (tag.EndsWith("chk")) {
+						CheckBox box = (CheckBox)c;
+						bool was = box.Checked;
+						box.Checked = (value == "true");
+						if (tag.StartsWith("o/p") && box.Checked != was)
+							updateOutput(box);          // an output's state goes to the module too
 					}
-					else if (tag.EndsWith("chk"))
-						continue;
 					else
 						c.Text = value;
 					if (tag.StartsWith("cfg"))
