@@ -257,25 +257,22 @@ namespace GarvoBex {
 
 		// send the parms that differ from the module's, restarting it where the checksum asks for it
 		private void sendChangedConfig(uint checksum) {
-			uint mask = 0;
-			for (int p = 0; p < 16; p++) {
-				stage2Parm[p] = configParm(p);
-				if (stage2Parm[p] != moduleParm[p])
-					mask |= 1u << p;
-			}
-			sendStage2ConfigParmsByMask(mask, checksum != 0);
+			uint[] values = new uint[16];
+			for (int p = 0; p < 16; p++)
+				values[p] = configParm(p);
+			sendChangedParms(0, checksum != 0, values);
 			enableSendConfigChangesButton(false);
 		}
 
-		// dialog parms first..last set to values: send those that changed
-		private void sendDialogParms(int first, params uint[] values) {
+		// parms first.. set to values: send those that differ from the module's
+		private void sendChangedParms(int first, bool restart, params uint[] values) {
 			uint mask = 0;
 			for (int k = 0; k < values.Length; k++) {
 				stage2Parm[first + k] = values[k];
 				if (values[k] != moduleParm[first + k])
 					mask |= 1u << (first + k);
 			}
-			sendStage2ConfigParmsByMask(mask, false);
+			sendStage2ConfigParmsByMask(mask, restart);
 		}
 
 		private void saveStage2Parm(StreamWriter cfg, int i) {
@@ -299,7 +296,7 @@ namespace GarvoBex {
 				values[4] = stage2Parm[11] & 0xFF000000;
 				for (int k = 0; k < 3; k++)
 					values[4] |= (decimal.ToUInt32(rates[k].Value) / 10) << (8 * k);
-				sendDialogParms(7, values);
+				sendChangedParms(7, false, values);
 			}
 			dialog.Dispose();
 		}
@@ -326,7 +323,7 @@ namespace GarvoBex {
 				for (int k = 0; k < flags.Length; k++)
 					if (flags[k].Checked)
 						f |= 1u << k;
-				sendDialogParms(12, f | (sa << 8),
+				sendChangedParms(12, false, f | (sa << 8),
 					dialog.getDelay(dialog.SleepOnCANdelay) / 10 << 16 | sleepPGN,
 					dialog.getDelay(dialog.FailSafeDelay) / 10 << 16 | failSafePGN);
 			}
@@ -340,7 +337,7 @@ namespace GarvoBex {
 				dialog.InputListBox.Items.Add("Input " + n);
 			dialog.setHarnessAddress(stage2Parm[15]);
 			if (dialog.ShowDialog(this) == DialogResult.OK)
-				sendDialogParms(15, dialog.getHarnessAddress());
+				sendChangedParms(15, false, dialog.getHarnessAddress());
 			dialog.Dispose();
 		}
 
