@@ -687,6 +687,7 @@ namespace GarvoBex {
 
 			logViewDialog.Close();
 			viewDiagnosticDialog.Close();
+			DVTdialog.Close();
 
 			EEreadDialog?.Dispose();
 			memReadDialog?.Dispose();

@@ -30,11 +30,16 @@ public class DVTTests
 			DataGridView table = Tool.Get<DataGridView>(dvt, "statusTable");
 			string rows = null, log = Path.Combine(Tool.Dir, "gang");
 			uint elapsed = 0;
+			bool allShown = false;
 			Tool.WhenShown<DVTstatusDialog>(d => {
 				Tool.Click(d, "onRefreshTestSetClick");
 				Tool.PumpUntil(() => d.nRows == 3, 3000);
 				for (int row = 0; row < d.nRows; row++)
 					rows += table.Rows[row].Cells[1].Value + "/" + table.Rows[row].Cells[2].Value + " ";
+				Tool.Pump(100);
+				allShown = table.DisplayedRowCount(false) == 3 && table.Bottom <= d.ClientSize.Height;
+				foreach (int col in new[] { 4, 5 })
+					allShown &= TextRenderer.MeasureText((string)table.Rows[0].Cells[col].Value, table.Columns[col].DefaultCellStyle.Font).Width <= table.Columns[col].Width;
 				Tool.Click(d, "onStartTestClick");
 				Tool.Get<ComboBox>(d, "LogFilenamePrefixTextBox").Text = log;
 				Tool.Click(d, "onStartStopLogClick");
@@ -48,7 +53,9 @@ public class DVTTests
 				d.Close();
 			});
 			Tool.Click(form, "onDVTclick");
+			Assert.True(form.Enabled);
 			Assert.Equal("100001/128 100002/129 100003/130 ", rows);
+			Assert.True(allShown);
 			Assert.InRange(elapsed, 4u, 9u);
 			Assert.False(dvt.testRunning);
 			Assert.Contains("Note: fixture A", dvt.logViewTextBox.Text);
@@ -57,7 +64,7 @@ public class DVTTests
 			Assert.Equal(Color.FromArgb(220, 0, 0), Dot(dvt, 1));
 			string file = File.ReadAllText(log + ".dat");
 			Assert.Contains("Note: fixture A", file);
-			Assert.Contains("S/N 100002 SA 129: outputs", file);
+			Assert.Contains("S/N 100002 SA 129: outputs 004 (seen 004)", file);
 			Assert.Contains("Test stopped", file);
 		}
 	}
@@ -79,6 +86,42 @@ public class DVTTests
 			Tool.PumpUntil(() => Dot(dvt, 0) == Color.FromArgb(0, 0, 230), 5000);
 			Assert.Equal(Color.FromArgb(0, 0, 230), Dot(dvt, 0));
 			dvt.Close();
+		}
+	}
+
+	[Fact]
+	public void GangAfterEMCOffersRefreshTestSet()
+	{
+		using (Form1 form = Tool.Start()) {
+			ChooseMode(form, 2);
+			Tool.Click(form, "onDVTclick");
+			form.DVTdialog.Close();
+			ChooseMode(form, 1);
+			bool refreshShown = false, enabled = false;
+			Tool.WhenShown<DVTstatusDialog>(d => {
+				refreshShown = Tool.Get<Button>(d, "RefreshTestSetButton").Visible;
+				enabled = d.Enabled;
+				d.Enabled = true;   // so that a dialog left disabled still closes
+				d.Close();
+			});
+			Tool.Click(form, "onDVTclick");
+			Assert.True(refreshShown);
+			Assert.True(enabled);
+			Assert.True(form.Enabled);
+		}
+	}
+
+	[Fact]
+	public void ExitClosesTheDVTlog()
+	{
+		using (Form1 form = Tool.Start()) {
+			ChooseMode(form, 2);
+			Tool.Click(form, "onDVTclick");
+			Tool.Click(form.DVTdialog, "onStartTestClick");
+			Tool.Get<ComboBox>(form.DVTdialog, "LogFilenamePrefixTextBox").Text = "emc";
+			Tool.Click(form.DVTdialog, "onStartStopLogClick");
+			Tool.Click(form, "onFileExit");
+			Assert.Contains("Test stopped", File.ReadAllText(Path.Combine(Tool.Dir, "emc.dat")));
 		}
 	}
 

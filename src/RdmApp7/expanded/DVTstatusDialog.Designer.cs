@@ -191,7 +191,7 @@ namespace GarvoBex
             this.Column1.Name = "Column1";
             this.Column1.ReadOnly = true;
             this.Column1.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.Column1.Width = 238;
+            this.Column1.Width = 163;
             // 
             // Column2
             // 
@@ -221,7 +221,7 @@ namespace GarvoBex
             this.Column4.ReadOnly = true;
             this.Column4.Resizable = System.Windows.Forms.DataGridViewTriState.False;
             this.Column4.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.Column4.Width = 140;
+            this.Column4.Width = 200;
             // 
             // Column5
             // 
@@ -231,7 +231,7 @@ namespace GarvoBex
             this.Column5.Name = "Column5";
             this.Column5.ReadOnly = true;
             this.Column5.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.Column5.Width = 70;
+            this.Column5.Width = 85;
             // 
             // Column6
             // 
@@ -555,6 +555,7 @@ namespace GarvoBex
             this.Text = "CM0410 DVT Status -- Gang Mode";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.onDialogClosing);
             this.Load += new System.EventHandler(this.onLoad);
+            this.VisibleChanged += new System.EventHandler(this.onVisibleChanged);
             ((System.ComponentModel.ISupportInitialize)(this.statusTable)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
@@ -565,8 +566,8 @@ namespace GarvoBex
 
         public void resize(int n)
         {
-            this.Height = statusTable.RowTemplate.Height * n + 300;
-            statusTable.Height = statusTable.RowTemplate.Height * n + 20;
+            statusTable.Height = statusTable.ColumnHeadersHeight + statusTable.RowTemplate.Height * n;
+            this.ClientSize = new System.Drawing.Size(ClientSize.Width, statusTable.Bottom + 12);
 
         }
 
@@ -897,11 +898,11 @@ namespace GarvoBex
             {
                 onStartTestClick(null, null);
             }
-            else if (LogWriter != null)
+            if (LogWriter != null)
             {
                 onStartStopLogClick(null, null);
             }
-            if (!Module1.shuttingDown)
+            if (!Module1.shuttingDown && !Modal)
             {
                 e.Cancel = true;
                 Hide();

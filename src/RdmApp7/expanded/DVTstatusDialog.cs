@@ -9,6 +9,7 @@ namespace GarvoBex
         {
             mode = m;
             gangMode = (m == GarvoBex.DVTmodeType.Gang);
+            RefreshTestSetButton.Visible = gangMode;
         }
 
         // start or stop a test: while it runs, the clock counts and modules gone quiet are marked stale
@@ -69,7 +70,7 @@ namespace GarvoBex
             string outputs = statusString(cur, cum, 0, 5) + " " + statusString(cur, cum, 5, 5);
             if ((string)statusTable.Rows[row].Cells[4].Value != outputs)
             {
-                log(row, "outputs " + outputs);
+                log(row, string.Format("outputs {0:X3} (seen {1:X3})", cur & 0x3FFu, cum & 0x3FFu));
             }
             setStatusTableTextCell(row, 4, outputs);
             setStatusTableTextCell(row, 5, statusString(d[8], (uint)d[8] >> 4, 0, 4));
@@ -91,6 +92,12 @@ namespace GarvoBex
                 weight(d[4]), expectedLoads_x2(cycle, stage) / 2.0);
             log2screen(s);
             log(-1, s);
+        }
+
+        // Mono's ShowDialog disables every open form, this one too when it was shown before (EMC, then Gang)
+        private void onVisibleChanged(System.Object sender, System.EventArgs e)
+        {
+            Enabled = true;
         }
 
         // a module whose reports stopped gets the stale (blue) dot
