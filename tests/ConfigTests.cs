@@ -39,7 +39,9 @@ public class ConfigTests
 			Get<ComboBox>(form, "Input2TypeListBox").Text = "Frequency";
 			Get<ComboBox>(form, "Output4TypeListBox").Text = "Not used";
 			Get<CheckBox>(form, "Output3StrobeChkbox").Checked = false;
+			Tool.Click(form, "onStrobeCheckBoxClick");
 			GetConfig(form);
+			Assert.True(Get<Button>(form, "GetConfigButton").Enabled);
 			Assert.Equal("Analog|50 ms|Lamp|True", string.Join("|", Get<ComboBox>(form, "Input2TypeListBox").Text, Get<ComboBox>(form, "Input2Filter").Text,
 				Get<ComboBox>(form, "Output4TypeListBox").Text, Get<CheckBox>(form, "Output3StrobeChkbox").Checked));
 		}
@@ -156,6 +158,12 @@ public class ConfigTests
 			Tool.WhenShown<HarnessAddressingConfigDialog>(d => { shown = d.getHarnessAddress(); d.Close(); });
 			Tool.Click(form, "onToolsHarnessAddressingClick");
 			Assert.Equal(sent, shown);
+
+			Tool.WhenShown<HarnessAddressingConfigDialog>(d => { d.InputListBox.SelectedIndex = -1; d.InputListBox.Text = "Input 9"; d.ApplyButton.PerformClick(); });
+			Tool.Click(form, "onToolsHarnessAddressingClick");
+			Tool.WhenShown<HarnessAddressingConfigDialog>(d => { shown = d.getHarnessAddress(); d.Close(); });
+			Tool.Click(form, "onToolsHarnessAddressingClick");
+			Assert.Equal(0xFFu, shown >> 24);
 		}
 	}
 }

@@ -41,9 +41,8 @@ public class LinkTests
 
 			Tool.WhenShown<AdvancedModuleIdentityChangeDialog>(d => { d.ItemValueTextBox.Text = "4300"; d.VerTextBox.Text = "7"; d.SendButton.PerformClick(); });
 			Tool.Call(form, "onToolsAdvancedChangeClick", Tool.Get<ToolStripMenuItem>(form, "changeParmSetToolStripMenuItem"), EventArgs.Empty);
-			Tool.Pump(100);
-			Tool.Click(form, "ModuleIdentityRefreshAllButton_Click");
-			Tool.PumpUntil(() => form.pendingResp == 0, 2000);
+			Tool.PumpUntil(() => Box(form, "parmPartNoTextBox") == "4300", 2000);
+			Tool.Pump(50);
 			Assert.Equal("4300 7.00", Box(form, "parmPartNoTextBox") + " " + Box(form, "parmVerTextBox"));
 		}
 	}

@@ -47,6 +47,9 @@ public class MainWindowTests
 			Tool.WhenShown<OptionsDialog>(d => { d.AINformatListBox.Text = "0 mV"; ((Button)d.AcceptButton).PerformClick(); });
 			Tool.Click(form, "onToolsOptionsClick");
 			Assert.Contains(".AINformatListBox = \"0 mV\"", File.ReadAllText(form.optionsFilename));
+			Tool.WhenShown<OptionsDialog>(d => { d.AINformatListBox.Text = "0.000 V"; ((Button)d.CancelButton).PerformClick(); });
+			Tool.Click(form, "onToolsOptionsClick");
+			Assert.Equal("0 mV", form.optionsDialog.AINformatListBox.Text);
 			Tool.Get<ToolStripMenuItem>(form, "CANloopbackForDVTmenuItem").Checked = true;
 			Tool.Click(form, "onFileExit");
 			Assert.True(form.IsDisposed);

@@ -93,6 +93,14 @@ namespace GarvoBex {
 			Controls.Add(label);
 			Controls.Add(AINformatListBox);
 			Dialogs.fixedDialog(this, "Options", 300, 95, 60, 160);
+			// Cancel leaves the options as they were when the dialog opened
+			int shownIndex = 0;
+			VisibleChanged += (sender, e) => {
+				if (Visible)
+					shownIndex = AINformatListBox.SelectedIndex;
+				else if (DialogResult != DialogResult.OK)
+					AINformatListBox.SelectedIndex = shownIndex;
+			};
 		}
 	}
 

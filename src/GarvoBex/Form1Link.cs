@@ -253,6 +253,8 @@ namespace GarvoBex {
 			showParm(p, value);
 			if (p < lastParmToGet)
 				pollForParm((ushort)(p + 1), 250, Module1.RDMaddr);
+			else
+				enableSendConfigChangesButton(false);    // the screen holds the module's values again
 		}
 
 		// send the parms that differ from the module's, restarting it where the checksum asks for it

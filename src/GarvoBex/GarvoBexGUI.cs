@@ -383,17 +383,19 @@ namespace GarvoBex {
             dialog.ShowDialog (this);
             if (dialog.DialogResult == System.Windows.Forms.DialogResult.OK) {
                 bool mainChanged = (oldValue != dialog.ItemValueTextBox.Text);
+                bool verChanged = (ch == 131) && oldPvalue != dialog.VerTextBox.Text;
 				if (mainChanged) {
 					uint chg = 0;
 					Module1.validateNumericTextBox(ref chg, dialog.ItemValueTextBox, null);
 					Module1.issueObtanorCommand(0x13, ch, chg, 250, Module1.RDMaddr);
 				}
-                if ((ch == 131) && oldPvalue != dialog.VerTextBox.Text) {
+                if (verChanged) {
                 	uint chg = 0;
                     Module1.validateNumericTextBox(ref chg, dialog.VerTextBox, null);
                     Module1.issueObtanorCommand(0x13, 130, chg, 250, Module1.RDMaddr);
-                } else if (mainChanged) {
-	                pendingResp = (ushort)((ch == 166)? 8: 4);
+                }
+                if (mainChanged || verChanged) {
+	                pendingResp = (ushort)(1 << Array.IndexOf(identityItems, ch));
                     moduleInfoTimer.Start();
                 }
 			}

@@ -109,7 +109,8 @@ namespace GarvoBex
 		// show the addresses that getHarnessAddress makes
 		public void setHarnessAddress(uint addresses)
 		{
-			InputListBox.SelectedIndex = (int)((addresses >> 24) + 1) & 0xFF;
+			int input = (int)((addresses >> 24) + 1) & 0xFF;
+			InputListBox.SelectedIndex = (input < InputListBox.Items.Count) ? input : 0;   // an input beyond the list shows as none
 			currentInputListBoxIndex = InputListBox.SelectedIndex;
 			for (int i = 1; i <= 10; ++i, addresses >>= 2)
 			{
