@@ -934,7 +934,6 @@ namespace GarvoBex
 
         private void onLoad(System.Object sender, System.EventArgs e)
         {
-            RefreshTestSetButton.Visible = gangMode;
             initStupidComboBox();
             if (LogFilenamePrefixTextBox.Items.Count == 0)
             {
