@@ -59,6 +59,11 @@ internal sealed unsafe partial class Module1
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void ReleaseLocaleFacet(locale.facet* p0);
 
+	[DllImport("MSVCR100.dll", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[MethodImpl(MethodImplOptions.Unmanaged)]
+	[SuppressUnmanagedCodeSecurity]
+	internal unsafe static extern void RetainLocaleFacet(locale.facet* p0);
+
 	[DllImport("MSVCR100.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
@@ -289,8 +294,9 @@ internal sealed unsafe partial class Module1
 	internal unsafe static locale* AssignLocale(locale* self, locale* _Right)
 	{
 		int facet = *(int*)_Right;
+		RetainLocaleFacet((locale.facet*)facet);
+		ReleaseLocaleFacet((locale.facet*)(*(int*)self));
 		*(int*)self = facet;
-		ReleaseLocaleFacet((locale.facet*)facet);
 		return self;
 	}
 

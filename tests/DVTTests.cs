@@ -59,7 +59,7 @@ public class DVTTests
 			Assert.InRange(elapsed, 4u, 9u);
 			Assert.False(dvt.testRunning);
 			Assert.Contains("Note: fixture A", dvt.logViewTextBox.Text);
-			Assert.Contains("output 3 (channel 1) open, cycle", dvt.logViewTextBox.Text);
+			Assert.Contains("output 3 (channel 5) open, cycle", dvt.logViewTextBox.Text);
 			Assert.Contains("■", (string)table.Rows[1].Cells[4].Value);
 			Assert.Equal(Color.FromArgb(220, 0, 0), Dot(dvt, 1));
 			string file = File.ReadAllText(log + ".dat");

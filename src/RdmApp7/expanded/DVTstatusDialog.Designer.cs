@@ -609,7 +609,7 @@ namespace GarvoBex
         {
             if (i < 11)
             {
-                return i * 2 - 5;
+                return i * 2 - 1;
             }
             else
             {
