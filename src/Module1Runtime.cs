@@ -1,4 +1,4 @@
-// Declarations of the C++/CLI runtime plumbing and native types that cm0410_Module1.cs names.
+// Declarations of the C++/CLI runtime plumbing and native types that Module1.cs names.
 // No job runs through them: native structs are sized value types (sizes from the offsets the
 // code uses), native functions are imports in the style of their neighbours, and none has behaviour.
 using System;
