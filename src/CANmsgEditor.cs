@@ -118,9 +118,7 @@ namespace GarvoBex
 			FFE2_rate.ForeColor = Color.Blue;
 			FFE2_rate.Increment = 10m;
 			FFE2_rate.Location = new Point(170, 60);
-			decimal[] array = new decimal[4];
-			array[0] = 2550m;
-			FFE2_rate.Maximum = array[0];
+			FFE2_rate.Maximum = 2550m;
 			FFE2_rate.Name = "FFE2_rate";
 			FFE2_rate.Size = new Size(55, 20);
 			FFE2_rate.TabIndex = 74;
@@ -151,9 +149,7 @@ namespace GarvoBex
 			FFE3_rate.ForeColor = Color.Blue;
 			FFE3_rate.Increment = 10m;
 			FFE3_rate.Location = new Point(170, 85);
-			decimal[] array2 = new decimal[4];
-			array2[0] = 2550m;
-			FFE3_rate.Maximum = array2[0];
+			FFE3_rate.Maximum = 2550m;
 			FFE3_rate.Name = "FFE3_rate";
 			FFE3_rate.Size = new Size(55, 20);
 			FFE3_rate.TabIndex = 78;
@@ -184,9 +180,7 @@ namespace GarvoBex
 			FFE4_rate.ForeColor = Color.Blue;
 			FFE4_rate.Increment = 10m;
 			FFE4_rate.Location = new Point(170, 110);
-			decimal[] array3 = new decimal[4];
-			array3[0] = 2550m;
-			FFE4_rate.Maximum = array3[0];
+			FFE4_rate.Maximum = 2550m;
 			FFE4_rate.Name = "FFE4_rate";
 			FFE4_rate.Size = new Size(55, 20);
 			FFE4_rate.TabIndex = 82;
@@ -261,18 +255,18 @@ namespace GarvoBex
 
 		private void isValid(object sender, CancelEventArgs e)
 		{
-			uint num = 0u;
-			Module1.validateNumericTextBox(ref num, sender, e);
+			uint value = 0u;
+			Module1.validateNumericTextBox(ref value, sender, e);
 		}
 
 		private void isRateValid(object sender, CancelEventArgs e)
 		{
 			NumericUpDown numericUpDown = (NumericUpDown)sender;
-			uint num = decimal.ToUInt32(numericUpDown.Value);
-			uint num2 = num / 10u * 10u;
-			if (num - num2 != 0u)
+			uint rate = decimal.ToUInt32(numericUpDown.Value);
+			uint roundedRate = rate / 10u * 10u;
+			if (rate - roundedRate != 0u)
 			{
-				numericUpDown.Value = num2;
+				numericUpDown.Value = roundedRate;
 			}
 		}
 	}

@@ -34,7 +34,7 @@ public class J1939NAME {
 	public unsafe void fromBuffer(byte* buf)
 	{
 		identity = ((buf[1] | (uint)buf[2] << 8) << 8 | buf[0]) & 2097151u;
-		manufacturer = ((uint)(buf[3] << 8) | (uint)buf[2]) >> 5;
+		manufacturer = ((uint)(buf[3] << 8) | buf[2]) >> 5;
 		ECUinstance = buf[4] & 7u;
 		function = buf[5];
 		functionInstance = (uint)buf[4] >> 3;
@@ -45,27 +45,27 @@ public class J1939NAME {
 
 	public unsafe string toString(byte* buf)
 	{
-		string text = "";
-		string text2 = "";
-		int num = 0;
+		string name = "";
+		string separator = "";
+		int i = 0;
 		do {
-			text += text2 + buf[num].ToString("X2");
-			num++;
-			text2 = " ";
-		} while (num < 8);
-		return text;
+			name += separator + buf[i].ToString("X2");
+			i++;
+			separator = " ";
+		} while (i < 8);
+		return name;
 	}
 
 	public unsafe byte *toBuffer(byte *buf)
 	{
-		uint num = unchecked(this.identity & 2097151u);
-		buf[0] = (byte)num;
-		buf[1] = (byte)(num >> 8);
-		buf[2] = (byte)(num >> 16);
+		uint id = this.identity & 2097151u;
+		buf[0] = (byte)id;
+		buf[1] = (byte)(id >> 8);
+		buf[2] = (byte)(id >> 16);
 		buf[3] = (byte)(buf[2] >> 8);
-		uint num2 = unchecked((uint)(this.manufacturer << 5) | (uint)(buf[3] << 8) | buf[2]);
-		buf[2] = (byte)num2;
-		buf[3] = (byte)(num2 >> 8);
+		uint idAndMfg = this.manufacturer << 5 | (uint)(buf[3] << 8) | buf[2];
+		buf[2] = (byte)idAndMfg;
+		buf[3] = (byte)(idAndMfg >> 8);
 		buf[4] = (byte)(this.functionInstance << 3 | this.ECUinstance);
 		buf[5] = (byte)this.function;
 		buf[6] = (byte)(this.vehicleSystem << 1);
