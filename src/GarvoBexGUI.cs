@@ -6,7 +6,6 @@ using System.Diagnostics;
 using System.Net.NetworkInformation;
 using Microsoft.Win32;
 using System.Collections.Generic;
-using System.Runtime.InteropServices;
 
 namespace GarvoBex {
     public partial class Form1 : System.Windows.Forms.Form {
@@ -40,24 +39,14 @@ namespace GarvoBex {
 
 		// query/set first checked radio button 
 		private int getRadioButtonSelected(System.Windows.Forms.GroupBox g, int n) {
-			int i = 0;
-			if (0 < n) {
-				do 	{
-					if ((radioButtonOption(g, i)).Checked)
-						return i;
-					++i;
-				} while (i < n);
-			}
-			return (0);
+			for (int i = 0; i < n; ++i)
+				if (radioButtonOption(g, i).Checked)
+					return i;
+			return 0;
 		}
 		private void setRadioButtonSelected(System.Windows.Forms.GroupBox g, int n, int k) {
-			int i = 0;
-			if (0 < n) {
-				do 	{
-					(radioButtonOption(g, i)).Checked = (i == k);
-					++i;
-				} while (i < n);
-			}
+			for (int i = 0; i < n; ++i)
+				radioButtonOption(g, i).Checked = (i == k);
 		}
 		
 		// update title bar to show current config file
@@ -67,7 +56,7 @@ namespace GarvoBex {
 		
         // request address claim from all nodes
 		private void requestAddrClaim() {
-			Module1.issueRequest(0xEE00U, (byte)250, 0xFF);
+			Module1.issueRequest(0xEE00U, 250, 0xFF);
 		}
 
  		private void sendPWMduty(int i, int duty) {
@@ -77,7 +66,7 @@ namespace GarvoBex {
             sendPWMfreqAndDuty(i, freq, 0xFFFF);
 		}
 		
-        private void sendStage2ConfigParm(int i, [MarshalAs(UnmanagedType.U1)] bool restart) {
+        private void sendStage2ConfigParm(int i, bool restart) {
             sendStage2ConfigParmsByMask(1U << i, restart);
         }
 
@@ -137,8 +126,7 @@ namespace GarvoBex {
 			SWverTextBox.Text = string.Empty;
 			J1939SAtextBox.Text = string.Empty;
 			J1939NAMEtextBox.Text = string.Empty;
-			Color winColor = System.Drawing.SystemColors.Window;
-			J1939NAMEtextBox.BackColor = winColor;
+			J1939NAMEtextBox.BackColor = System.Drawing.SystemColors.Window;
 			J1939NAME_mfgTextBox.Text = string.Empty;
 			J1939NAME_ECUtextBox.Text = string.Empty;
 			J1939NAME_ECUinstanceTextBox.Text = string.Empty;
@@ -159,11 +147,9 @@ namespace GarvoBex {
 
  		// got a pending response -- maybe ready to save to log
         private void gotPendingResp(ushort resp) {
-            ushort pending = pendingSaveIdentityToLog;
-            if ((pending & resp) != 0) {
-                ushort newPending = ((ushort)(pending - resp));
-                pendingSaveIdentityToLog = newPending;
-                if (newPending == 0)
+            if ((pendingSaveIdentityToLog & resp) != 0) {
+                pendingSaveIdentityToLog -= resp;
+                if (pendingSaveIdentityToLog == 0)
                     saveIdentityToLog("New", null);
 			}
 		}
@@ -270,7 +256,7 @@ namespace GarvoBex {
 
         private void onUnload(Object sender, System.Windows.Forms.FormClosingEventArgs e) {
 			logWriter.Close();
-			if ((viewDiagnosticDialog.Visible != false)) {
+			if (viewDiagnosticDialog.Visible) {
 				DiagnosticTimer.Stop();
 			}
 			DLAtimer.Stop();
@@ -299,8 +285,8 @@ namespace GarvoBex {
 
  		// Master Pullup Enable Changed
         private void onMasterPullupEnableChange(Object sender, System.EventArgs e) {
-			uint uiChecked = (uint)(!masterPullupEnableMenuItem.Checked ? (uint)0xFFFFFF00 : (uint)0xFFFFFF01);
-			Module1.issueObtanorCommand(0xBB, (byte)3, uiChecked, (byte)250, Module1.RDMaddr);
+			uint uiChecked = !masterPullupEnableMenuItem.Checked ? 0xFFFFFF00 : 0xFFFFFF01;
+			Module1.issueObtanorCommand(0xBB, 3, uiChecked, 250, Module1.RDMaddr);
 		}
 
  		// Master CAN loopback setting Changed
@@ -309,7 +295,7 @@ namespace GarvoBex {
 		}
 
 		// switch all outputs on or off
-		private void allOutputs([MarshalAs(UnmanagedType.U1)] bool b) {
+		private void allOutputs(bool b) {
 			for (int i = 1; i <= 10; i++) {
                 var c = checkBoxNamed(groupBox3, "Output", i, "ChkBox");
 				if (c.Checked != b) {
@@ -320,28 +306,23 @@ namespace GarvoBex {
         }
 
 		// configure stage-2 module
-        private void sendStage2ConfigParmsByMask(uint mask, [MarshalAs(UnmanagedType.U1)] bool restart) {
+        private void sendStage2ConfigParmsByMask(uint mask, bool restart) {
 			if (mask != 0U) {
 				uint old = stage2ConfigMask;
-                stage2ConfigMask = (old | mask);
-                int temp;
-                if (stage2ConfigRestart || restart)
-                    temp = 1;
-                else
-                    temp = 0;
-                stage2ConfigRestart = temp != 0;
+                stage2ConfigMask = old | mask;
+                stage2ConfigRestart = stage2ConfigRestart || restart;
 				if (old == 0U)
 					stage2ConfigTimer.Start ();
 			}
 		}
 		
 		// enable/disable send parameters changes button 
-		private void enableSendConfigChangesButton([MarshalAs(UnmanagedType.U1)] bool b) {
+		private void enableSendConfigChangesButton(bool b) {
 			if (SendOutputConfigChangesButton.Enabled != b) {
-                GetConfigButton.Enabled = (!b ? true : false); 
-                GetConfigButton.Visible = (!b ? true : false); 
-                SendOutputConfigChangesButton.Enabled = (b);
-                SendOutputConfigChangesButton.Visible = (b);
+                GetConfigButton.Enabled = !b;
+                GetConfigButton.Visible = !b;
+                SendOutputConfigChangesButton.Enabled = b;
+                SendOutputConfigChangesButton.Visible = b;
 			}
 		}
 		
@@ -412,12 +393,12 @@ namespace GarvoBex {
 
 		// timer tick -- request input & diagnostic states, or stop polling
 		private void onDiagnosticTimerTick(Object sender, System.EventArgs e) {
-            if ((viewDiagnosticDialog.Visible == false) && (!keepRDMAwakeperiodicPollMenuItem.Checked)) {
+            if (!viewDiagnosticDialog.Visible && !keepRDMAwakeperiodicPollMenuItem.Checked) {
 				DiagnosticTimer.Stop();
 			}
 			else {
-				Module1.issueRequest(0xFFD1U, (byte)250, Module1.RDMaddr);
-				Module1.issueRequest(0xFFD3U, (byte)250, Module1.RDMaddr);
+				Module1.issueRequest(0xFFD1U, 250, Module1.RDMaddr);
+				Module1.issueRequest(0xFFD3U, 250, Module1.RDMaddr);
 			}
 		}
 		
@@ -444,7 +425,7 @@ namespace GarvoBex {
         }
 		
 		// save current config to file given filename
-		private void saveConfig(String filename, [MarshalAs(UnmanagedType.U1)] bool audibleAlert) {
+		private void saveConfig(String filename, bool audibleAlert) {
             StreamWriter cfg = new StreamWriter(filename, false, System.Text.Encoding.ASCII);
 			saveControls(cfg, "", Controls, 7);
 			for (int i = 7; i <= 15; i++)
@@ -471,7 +452,7 @@ namespace GarvoBex {
 			fd.Filter = "CM0410 config files (*.rdm)|*.rdm";
 			if (fd.ShowDialog() == System.Windows.Forms.DialogResult.OK) {
 				String filename = fd.FileName;
-				CurConfigFileName = (filename);
+				CurConfigFileName = filename;
 				loadConfig(filename, opt);
 				updateDialogTitle();
 			}
@@ -484,7 +465,7 @@ namespace GarvoBex {
 			fd.Filter = "CM0410 config files (*.rdm)|*.rdm";
 			if (fd.ShowDialog() == System.Windows.Forms.DialogResult.OK) {
 				String filename = fd.FileName;
-				CurConfigFileName = (filename);
+				CurConfigFileName = filename;
 				saveConfig(filename, false);         // don't alert
 				updateDialogTitle();
 			}
@@ -493,7 +474,7 @@ namespace GarvoBex {
 
 		// "View->Module Activity Log"
 		private void onViewModuleIdentityLogClick(Object sender, EventArgs e) {
-				logViewDialog.Visible = logViewDialog.Visible? false: true;
+				logViewDialog.Visible = !logViewDialog.Visible;
 		}
 
 		private String getPathFromRegistry(Microsoft.Win32.RegistryKey root, String key, String name) { 
@@ -551,23 +532,22 @@ namespace GarvoBex {
 			curDVTmodeMenuItem = item;
 			item.Checked = true;
 			DVTmode = (DVTmodeType)i;
-			if (i != 0)
-				DVTdialog.setMode((DVTmodeType)i);
+			if (DVTmode != DVTmodeType.Normal)
+				DVTdialog.setMode(DVTmode);
 		}
         private void onDVTmodeChange(Object sender, EventArgs e) {
             ToolStripMenuItem item = (ToolStripMenuItem)sender;
 			int i = Convert.ToInt32((String)item.Tag, 10);
-			ToolStripMenuItem cur = curDVTmodeMenuItem;
-			if (item == cur)
-				cur.Checked = true;
+			if (item == curDVTmodeMenuItem)
+				curDVTmodeMenuItem.Checked = true;
 			else {
 				recordDVTmode(i);
 			   	Options ["DVTmode"] = ""+(int)DVTmode;
 				saveOptions ();
 				DVTdialog.issueModeChangeCommand((byte)i, 0xff);
 			}
-			bool showDVTrxn = (int)DVTmode >= (int)DVTmodeType.Gang && (int)DVTmode <= (int)DVTmodeType.Inductive;
-			DVTmenuItem.Visible = showDVTrxn;
+			bool showDVTmenu = DVTmode >= DVTmodeType.Gang && DVTmode <= DVTmodeType.Inductive;
+			DVTmenuItem.Visible = showDVTmenu;
 		}
         private void onDVTclick(Object sender, EventArgs e) {
 			bool showChanNumber = (DVTmode == DVTmodeType.Inductive);
@@ -601,12 +581,9 @@ namespace GarvoBex {
 
 
 		public void enqueueDelayedRequest(uint v, uint delay) {
-			uint delayedEvent = ((uint)Module1.clock()) + delay;
-			if (delayedEventQueue.ContainsKey(delayedEvent)) {
-				do {
-					++delayedEvent;
-				} while(delayedEventQueue.ContainsKey (delayedEvent));
-			}
+			uint delayedEvent = Module1.now() + delay;
+			while (delayedEventQueue.ContainsKey(delayedEvent))
+				++delayedEvent;
 			delayedEventQueue.Add (delayedEvent, v);
 			onDelayedEventTimeout(null, null);
 		}
@@ -640,17 +617,15 @@ public class MyMACinfo {
   public bool more;
 
   public MyMACinfo() {
-        NetworkInterface[] arr = NetworkInterface.GetAllNetworkInterfaces();
-        nics = arr;
-        iter = arr.GetEnumerator();
+        nics = NetworkInterface.GetAllNetworkInterfaces();
+        iter = nics.GetEnumerator();
   }
 
   public bool nextAdaptor() {
     more = iter.MoveNext();
     while (more) {
-      NetworkInterface item = (NetworkInterface)iter.Current;
-      adaptor = item;
-      if (item.NetworkInterfaceType == NetworkInterfaceType.Ethernet)
+      adaptor = (NetworkInterface)iter.Current;
+      if (adaptor.NetworkInterfaceType == NetworkInterfaceType.Ethernet)
         return true;
       more = iter.MoveNext();
     }
