@@ -702,8 +702,8 @@ namespace GarvoBex
         {
             if (cycle >= 0 && stage >= 0)
             {
-                int weight0 = checked((cycle % 3 == 2) ? 2 : 1);
-                return checked((stage / 3 * 3 - stage + 2) * weight0);
+                int cycleWeight = (cycle % 3 == 2) ? 2 : 1;
+                return (2 - stage % 3) * cycleWeight;
             }
             else
             {
@@ -719,29 +719,16 @@ namespace GarvoBex
             if (nLines == maxLines)
             {
                 logViewData.Remove(0, lineLen[0]);
-                checked
+                for (int i = 0; i < maxLines - 1; i++)
                 {
-                    int loopvar = 0;
-                    int endvar = maxLines - 2;
-                    if (loopvar <= endvar)
-                    {
-                        do
-                        {
-                            lineLen[loopvar] = lineLen[loopvar + 1];
-                            loopvar++;
-                        }
-                        while (loopvar <= endvar);
-                    }
-                    lineLen[maxLines - 1] = s.Length + 2;
+                    lineLen[i] = lineLen[i + 1];
                 }
+                lineLen[maxLines - 1] = s.Length + 2;
             }
             else
             {
-                checked
-                {
-                    lineLen[nLines] = s.Length + 2;
-                    nLines++;
-                }
+                lineLen[nLines] = s.Length + 2;
+                nLines++;
             }
             if (nLines > 1)
             {
@@ -758,14 +745,10 @@ namespace GarvoBex
         {
             byte w = 0;
 
-            if (x != 0)
+            while (x != 0)
             {
-                do
-                {
-                    w = checked((byte)((int)((byte)(x & 1)) + w));
-                    x = (byte)((int)x >> 1);
-                }
-                while (x != 0);
+                w += (byte)(x & 1);
+                x >>= 1;
             }
             return w;
         }
@@ -780,16 +763,12 @@ namespace GarvoBex
             }
             cur = cur >> shift;
             cum = cum >> shift;
-            if (n != 0)
+            while (n != 0)
             {
-                do
-                {
-                    s += (((cur & 1u) != 0u) ? "■" : (((cum & 1u) != 0u) ? "◪" : "□"));
-                    n = checked(n - 1);
-                    cur = cur >> 1;
-                    cum = cum >> 1;
-                }
-                while (n != 0);
+                s += (((cur & 1u) != 0u) ? "■" : (((cum & 1u) != 0u) ? "◪" : "□"));
+                n--;
+                cur = cur >> 1;
+                cum = cum >> 1;
             }
             return s;
         }
@@ -820,9 +799,9 @@ namespace GarvoBex
                 testRunning = false;
                 statusTable.Rows.Add();
                 Column3.Image = RDMstatusIndicators.Images["whiteDot.bmp"];
-                logViewData = new System.Text.StringBuilder(checked(maxLines * 20), 200 * maxLines);
+                logViewData = new System.Text.StringBuilder(maxLines * 20, 200 * maxLines);
                 maxLines = 50;
-                lineLen = new int[checked(maxLines - 1 + 1)];
+                lineLen = new int[maxLines];
                 nLines = 0;
                 LogWriter = null;
                 initStupidComboBox();
@@ -844,7 +823,7 @@ namespace GarvoBex
 
         private void onAddNoteClick(System.Object sender, System.EventArgs e)
         {
-            log(checked((int)-1L), "                                                               Note: " + TesterNotesTextBox.Text);
+            log(-1, "                                                               Note: " + TesterNotesTextBox.Text);
             log2screen("Note: " + TesterNotesTextBox.Text);
         }
 
@@ -861,9 +840,9 @@ namespace GarvoBex
                 {
                     LogFilenamePrefixTextBox.Items.Add(LogFilenamePrefixTextBox.Text);
                 }
-                if (!((System.Object)sender == null))
+                if (sender != null)
                 {
-                    log((int)-1L, "Log File opened...");
+                    log(-1, "Log File opened...");
                 }
             }
             else
@@ -880,15 +859,13 @@ namespace GarvoBex
 
         private void updateElapsedTimeWidget()
         {
-            uint elapsedTimeCopy = elapsedTime;
-
-            ElapsedTimeTextBox.Text = string.Format("{0:D2}:{1:D2}:{2:D2}", elapsedTimeCopy / 3600u, elapsedTimeCopy / 60u % 60u, elapsedTimeCopy % 60u);
+            ElapsedTimeTextBox.Text = string.Format("{0:D2}:{1:D2}:{2:D2}", elapsedTime / 3600u, elapsedTime / 60u % 60u, elapsedTime % 60u);
         }
 
         private void onStaleTimerTick(System.Object sender, System.EventArgs e)
         {
             checkStale();
-            elapsedTime = checked(elapsedTime + 1u);
+            elapsedTime++;
             updateElapsedTimeWidget();
         }
 
@@ -911,25 +888,17 @@ namespace GarvoBex
 
         private void onRefreshTestSetClick(System.Object sender, System.EventArgs e)
         {
-            checked
+            while (nTableRows > 0)
             {
-                if (nTableRows > 0)
-                {
-                    do
-                    {
-                        nTableRows--;
-                        int loopvar = nTableRows;
-                        statusTable.Rows.RemoveAt(loopvar);
-                    }
-                    while (nTableRows > 0);
-                }
-
-                statusTable.Rows.Add();
-                nRows = 0;
-                nTableRows = 1;
-                resize(1);
+                nTableRows--;
+                statusTable.Rows.RemoveAt(nTableRows);
             }
-            Module1.issueRequest(60928u, 250, 255);
+
+            statusTable.Rows.Add();
+            nRows = 0;
+            nTableRows = 1;
+            resize(1);
+            Module1.issueRequest(0xEE00u, 250, 255);
         }
 
         private void onLoad(System.Object sender, System.EventArgs e)
@@ -938,22 +907,11 @@ namespace GarvoBex
             if (LogFilenamePrefixTextBox.Items.Count == 0)
             {
                 System.IO.FileInfo[] files = new System.IO.DirectoryInfo(System.Environment.CurrentDirectory).GetFiles("*.dat");
-                checked
+                foreach (System.IO.FileInfo file in files)
                 {
-                    int loopvar = 0;
-                    int upperBound = files.Length - 1;
-                    if (loopvar <= upperBound)
+                    if (!file.Name.StartsWith("SeldelioLicense"))
                     {
-                        do
-                        {
-                            System.IO.FileInfo file = files[loopvar];
-                            if (!file.Name.StartsWith("SeldelioLicense"))
-                            {
-                                LogFilenamePrefixTextBox.Items.Add(file.Name.Remove(file.Name.Length - 4));
-                            }
-                            loopvar++;
-                        }
-                        while (loopvar <= upperBound);
+                        LogFilenamePrefixTextBox.Items.Add(file.Name.Remove(file.Name.Length - 4));
                     }
                 }
             }
@@ -980,9 +938,8 @@ namespace GarvoBex
 
         public void issueModeChangeCommand(byte m, byte sa)
         {
-            Module1.issueObtanorCommand(0, (byte)(m | 0xD0), 
-                unchecked((uint)((Convert.ToInt32(TransientOutputChan.Text, 10) - 1) | -65536)), 250, sa);
-            
+            Module1.issueObtanorCommand(0, (byte)(m | 0xD0),
+                (uint)(Convert.ToInt32(TransientOutputChan.Text, 10) - 1) | 0xFFFF0000, 250, sa);
         }
 
 
