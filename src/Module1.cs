@@ -510,7 +510,6 @@ internal sealed unsafe partial class Module1
 		}
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool TLVbuffer_more(TLVbufferStruct* self)
 	{
 		return (uint)(*(int*)((byte*)self + 4)) < (uint)(*(int*)((byte*)self + 20));
@@ -573,25 +572,7 @@ internal sealed unsafe partial class Module1
 			return 2;
 		}
 		TLVbuffer_cput_ubyte(self, (byte)t);
-		int result;
-		if (t != 0)
-		{
-			int width;
-			if (t > 127)
-			{
-				width = 2;
-			}
-			else
-			{
-				width = 1;
-			}
-			result = width;
-		}
-		else
-		{
-			result = 0;
-		}
-		return result;
+		return (t != 0) ? ((t > 127) ? 2 : 1) : 0;
 	}
 
 	internal unsafe static void TLVbuffer_cput_contentFromRecord(TLVbufferStruct* self, byte* q, RecordFieldDefnStruct* defn)
@@ -661,19 +642,9 @@ internal sealed unsafe partial class Module1
 		*(int*)((byte*)self + 8) = (int)_linkID;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool KeyParms_matches(KeyParmsStruct* self, uint sn, ushort a, byte km, byte lnk)
 	{
-		int matches;
-		if ((int)sn == *(int*)self && a == *(ushort*)((byte*)self + 4) && km == *((byte*)self + 6) && lnk == (byte)(*(int*)((byte*)self + 8)))
-		{
-			matches = 1;
-		}
-		else
-		{
-			matches = 0;
-		}
-		return (byte)matches != 0;
+		return (int)sn == *(int*)self && a == *(ushort*)((byte*)self + 4) && km == *((byte*)self + 6) && lnk == (byte)(*(int*)((byte*)self + 8));
 	}
 
 	internal unsafe static void ubyteBuffer_put_magic(ubyteBufferStruct* self, uint sn)
@@ -890,8 +861,7 @@ internal sealed unsafe partial class Module1
 		return (((uint)(*p) << 8 | p[1]) << 8 | p[2]) << 8 | p[3];
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool getNumericValue(ref uint n, uint lb, uint ub, string s, [MarshalAs(UnmanagedType.U1)] bool v)
+	internal static bool getNumericValue(ref uint n, uint lb, uint ub, string s, bool v)
 	{
 		uint value = 0;
 		double val = 0.0;
@@ -925,7 +895,6 @@ internal sealed unsafe partial class Module1
 		return false;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static bool validateNumericTextBox(ref uint ival, int emptyCase, uint lb, uint ub, TextBox tbox, CancelEventArgs e)
 	{
 		bool result = false;
@@ -963,13 +932,11 @@ internal sealed unsafe partial class Module1
 		return result;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static bool validateNumericTextBox(ref uint ival, uint lb, uint ub, object sender, CancelEventArgs e)
 	{
 		return validateNumericTextBox(ref ival, 0, lb, ub, sender as TextBox, e);
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static bool validateNumericTextBox(ref uint ival, object sender, CancelEventArgs e)
 	{
 		uint upperBound;
@@ -1005,13 +972,13 @@ internal sealed unsafe partial class Module1
 		return valid;
 	}
 
-	internal static string formatNumber(uint v, uint vUndefined, [MarshalAs(UnmanagedType.U1)] bool undefAsEmptyString)
+	internal static string formatNumber(uint v, uint vUndefined, bool undefAsEmptyString)
 	{
 		if (v == vUndefined && undefAsEmptyString)
 		{
 			return string.Empty;
 		}
-		if (v >= 268435456)
+		if (v >= 0x10000000)
 		{
 			return string.Format("0x{0:X8}", v);
 		}
@@ -1032,7 +999,6 @@ internal sealed unsafe partial class Module1
 		return (uint)clock();
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static bool isConnected()
 	{
 		return connected;
@@ -1040,7 +1006,7 @@ internal sealed unsafe partial class Module1
 
 	internal static void issueSetObtanorInfoCommand(byte type, uint value)
 	{
-		issueObtanorCommand(19, type, value, 250, RDMaddr);
+		issueObtanorCommand(0x13, type, value, 250, RDMaddr);
 	}
 
 	internal unsafe static NarrowString* AssignNarrowString(NarrowString* self, sbyte* _Ptr)
@@ -1108,8 +1074,8 @@ internal sealed unsafe partial class Module1
 	internal unsafe static void FreeHandleSlot(GcHandleSlot* self)
 	{
 		IntPtr ptr = new IntPtr(*(void**)self);
-		GCHandle gCHandle = (GCHandle)ptr;
-		gCHandle.Free();
+		GCHandle handle = (GCHandle)ptr;
+		handle.Free();
 		*(int*)self = 0;
 	}
 
@@ -1118,18 +1084,17 @@ internal sealed unsafe partial class Module1
 	internal unsafe static GcHandleSlot* SetHandleTarget(GcHandleSlot* self, string t)
 	{
 		IntPtr ptr = new IntPtr(*(void**)self);
-		GCHandle gCHandle = (GCHandle)ptr;
-		gCHandle.Target = t;
+		GCHandle handle = (GCHandle)ptr;
+		handle.Target = t;
 		return self;
 	}
 
 	internal unsafe static GcHandleSlot* CopyHandleTarget(GcHandleSlot* self, GcHandleSlot* r)
 	{
-		IntPtr ptr;
 		string value = GetHandleTarget(r);
-		ptr = new IntPtr(*(void**)self);
-		GCHandle gCHandle = (GCHandle)ptr;
-		gCHandle.Target = value;
+		IntPtr ptr = new IntPtr(*(void**)self);
+		GCHandle handle = (GCHandle)ptr;
+		handle.Target = value;
 		return self;
 	}
 
@@ -1137,8 +1102,8 @@ internal sealed unsafe partial class Module1
 	internal unsafe static string GetHandleTarget(GcHandleSlot* self)
 	{
 		IntPtr ptr = new IntPtr(*(void**)self);
-		GCHandle gCHandle = (GCHandle)ptr;
-		return (string)gCHandle.Target;
+		GCHandle handle = (GCHandle)ptr;
+		return (string)handle.Target;
 	}
 
 	internal unsafe static NarrowString* AssignNarrowCString(NarrowString* self, sbyte* _Ptr)
@@ -1226,7 +1191,6 @@ internal sealed unsafe partial class Module1
 		delete((void*)_Ptr);
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool IsNarrowPointerInside(NarrowString* self, sbyte* _Ptr)
 	{
 		if (null != _Ptr)
@@ -1314,87 +1278,37 @@ internal sealed unsafe partial class Module1
 		FreeLibrary(*(HINSTANCE__**)self);
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static bool IsDllMainReasonSet()
 	{
-		int isSet;
-		if (__native_dllmain_reason == uint.MaxValue)
-		{
-			isSet = 0;
-		}
-		else
-		{
-			isSet = 1;
-		}
-		return (byte)isSet != 0;
+		return __native_dllmain_reason != uint.MaxValue;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static bool IsDllMainProcessAttach()
 	{
-		return (byte)((__native_dllmain_reason == 1) ? 1u : 0u) != 0;
+		return __native_dllmain_reason == 1;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static bool IsDllMainProcessDetach()
 	{
-		return (byte)((__native_dllmain_reason == 0) ? 1u : 0u) != 0;
+		return __native_dllmain_reason == 0;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static bool IsVcclritReasonSet()
 	{
-		int isSet;
-		if (__native_vcclrit_reason == uint.MaxValue)
-		{
-			isSet = 0;
-		}
-		else
-		{
-			isSet = 1;
-		}
-		return (byte)isSet != 0;
+		return __native_vcclrit_reason != uint.MaxValue;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static bool IsNativeStateUnset()
 	{
-		int dllMainSet;
 		if (__native_dllmain_reason == uint.MaxValue)
 		{
-			dllMainSet = 0;
+			return true;
 		}
-		else
-		{
-			dllMainSet = 1;
-		}
-		if ((byte)dllMainSet == 0)
+		if (__native_vcclrit_reason != uint.MaxValue)
 		{
 			return true;
 		}
-		int vcclritSet;
-		if (__native_vcclrit_reason == uint.MaxValue)
-		{
-			vcclritSet = 0;
-		}
-		else
-		{
-			vcclritSet = 1;
-		}
-		if ((byte)vcclritSet != 0)
-		{
-			return true;
-		}
-		int otherReason;
-		if (__native_dllmain_reason != 1 && __native_dllmain_reason != 0)
-		{
-			otherReason = 1;
-		}
-		else
-		{
-			otherReason = 0;
-		}
-		return (byte)otherReason != 0;
+		return __native_dllmain_reason != 1 && __native_dllmain_reason != 0;
 	}
 
 	internal static void RaiseNestedModuleLoadException(Exception innerException, Exception nestedException)
@@ -1421,8 +1335,7 @@ internal sealed unsafe partial class Module1
 	internal unsafe static Guid ConvertToGuid(_GUID* guid)
 	{
 		byte* raw = (byte*)guid;
-		Guid result = new Guid(*(uint*)raw, *(ushort*)(raw + 4), *(ushort*)(raw + 6), raw[8], raw[9], raw[10], raw[11], raw[12], raw[13], raw[14], raw[15]);
-		return result;
+		return new Guid(*(uint*)raw, *(ushort*)(raw + 4), *(ushort*)(raw + 6), raw[8], raw[9], raw[10], raw[11], raw[12], raw[13], raw[14], raw[15]);
 	}
 
 	[SecuritySafeCritical]
@@ -1432,23 +1345,12 @@ internal sealed unsafe partial class Module1
 		return 0;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	[SecuritySafeCritical]
 	internal static bool IsNativeStartupPending()
 	{
-		int pending;
-		if ((IsDefaultDomainStartup() && !defaultDomainInitialized) || (IsAppDomainStartup() && !appDomainInitialized && __native_startup_state == __enative_startup_state.__uninitialized))
-		{
-			pending = 1;
-		}
-		else
-		{
-			pending = 0;
-		}
-		return (byte)pending != 0;
+		return (IsDefaultDomainStartup() && !defaultDomainInitialized) || (IsAppDomainStartup() && !appDomainInitialized && __native_startup_state == __enative_startup_state.__uninitialized);
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static bool IsNativeLoaded()
 	{
 		return nativeLoaded;
@@ -1639,19 +1541,9 @@ internal sealed unsafe partial class Module1
 
 	[SecuritySafeCritical]
 	[DebuggerStepThrough]
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static bool HasThreadValue()
 	{
-		int hasValue;
-		if (GetThreadLockObject() == null)
-		{
-			hasValue = 0;
-		}
-		else
-		{
-			hasValue = 1;
-		}
-		return (byte)hasValue != 0;
+		return GetThreadLockObject() != null;
 	}
 
 	[SecurityCritical]
@@ -1693,7 +1585,6 @@ internal sealed unsafe partial class Module1
 
 	[SecurityCritical]
 	[DebuggerStepThrough]
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static bool TryEnterThreadLock()
 	{
 		bool result = false;
@@ -1707,7 +1598,6 @@ internal sealed unsafe partial class Module1
 
 	[SecurityCritical]
 	[DebuggerStepThrough]
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static bool TryExitThreadLock()
 	{
 		bool result = false;
@@ -1721,7 +1611,6 @@ internal sealed unsafe partial class Module1
 
 	[SecurityCritical]
 	[DebuggerStepThrough]
-	[return: MarshalAs(UnmanagedType.U1)]
 	internal static bool IncrementAndCheckThreadValue()
 	{
 		IncrementThreadLock();
@@ -1738,13 +1627,12 @@ internal sealed unsafe partial class Module1
 	[SecurityCritical]
 	internal unsafe static int _atexit_helper(delegate*<void> func, uint* __pexit_list_size, delegate*<void>** __ponexitend_e, delegate*<void>** __ponexitbegin_e)
 	{
-		bool locked = true;
 		delegate*<void> registered = null;
 		if (func == null)
 		{
 			return -1;
 		}
-		if (TryEnterThreadLock() == locked)
+		if (TryEnterThreadLock())
 		{
 			try
 			{
@@ -1800,9 +1688,8 @@ internal sealed unsafe partial class Module1
 	[DebuggerStepThrough]
 	internal unsafe static int _initatexit_m()
 	{
-		bool locked = true;
 		int result = 0;
-		if (IncrementAndCheckThreadValue() == locked)
+		if (IncrementAndCheckThreadValue())
 		{
 			IntPtr block = Marshal.AllocHGlobal(128);
 			__onexitbegin_m = (delegate*<void>*)EncodePointer(block.ToPointer());
@@ -1817,8 +1704,7 @@ internal sealed unsafe partial class Module1
 	[DebuggerStepThrough]
 	internal unsafe static int _initatexit_app_domain()
 	{
-		bool locked = true;
-		if (IncrementAndCheckThreadValue() == locked)
+		if (IncrementAndCheckThreadValue())
 		{
 			IntPtr block = Marshal.AllocHGlobal(128);
 			__onexitbegin_app_domain = (delegate*<void>*)EncodePointer(block.ToPointer());
