@@ -258,7 +258,7 @@ internal sealed unsafe partial class Module1
 			}
 			while (*end != 0);
 		}
-		return (uint)(int)((nint)end - (nint)_First);
+		return (uint)(end - _First);
 	}
 
 	internal unsafe static sbyte* CopyBytes(sbyte* _First1, sbyte* _First2, uint _Count)
@@ -379,22 +379,22 @@ internal sealed unsafe partial class Module1
 				case 1:
 				{
 					ushort word = *(ushort*)source;
-					*(sbyte*)buf = (sbyte)(word >> 8);
+					*buf = (byte)(word >> 8);
 					buf++;
-					*(sbyte*)buf = (sbyte)word;
+					*buf = (byte)word;
 					buf++;
 					break;
 				}
 				case 3:
 				{
-					uint value = (uint)(*(int*)source);
-					*(sbyte*)buf = (sbyte)(value >> 24);
+					uint value = *(uint*)source;
+					*buf = (byte)(value >> 24);
 					buf++;
-					*(sbyte*)buf = (sbyte)(value >> 16);
+					*buf = (byte)(value >> 16);
 					buf++;
-					*(sbyte*)buf = (sbyte)(value >> 8);
+					*buf = (byte)(value >> 8);
 					buf++;
-					*(sbyte*)buf = (sbyte)value;
+					*buf = (byte)value;
 					buf++;
 					break;
 				}
@@ -659,15 +659,13 @@ internal sealed unsafe partial class Module1
 
 	internal unsafe static long compress(byte* s, int n)
 	{
-		long sum;
-		long secondSum;
 		long firstSum = 0L;
-		secondSum = 0L;
-		sum = 0L;
+		long secondSum = 0L;
+		long sum = 0L;
 		if (n / 5 >= 2)
 		{
 			uint pairs = (uint)n / 10u;
-			n = (int)pairs * -10 + n;
+			n -= (int)pairs * 10;
 			do
 			{
 				firstSum += (uint)(((*s << 8 | s[1]) << 8 | s[2]) << 8 | s[3]) + s[4] * 4294967296L;
@@ -755,41 +753,37 @@ internal sealed unsafe partial class Module1
 
 	internal unsafe static void put2byte(byte* p, uint v)
 	{
-		*(sbyte*)p = (sbyte)v;
+		*p = (byte)v;
 		p[1] = (byte)(v >> 8);
 	}
 
 	internal unsafe static void put3byte(byte* p, uint v)
 	{
-		*(sbyte*)p = (sbyte)v;
-		uint upper = v >> 8;
-		p[1] = (byte)upper;
-		p[2] = (byte)(upper >> 8);
+		*p = (byte)v;
+		p[1] = (byte)(v >> 8);
+		p[2] = (byte)(v >> 16);
 	}
 
 	internal unsafe static void put4byte(byte* p, uint v)
 	{
-		*(sbyte*)p = (sbyte)v;
+		*p = (byte)v;
 		p[1] = (byte)(v >> 8);
-		uint upper = v >> 16;
-		p[2] = (byte)upper;
-		p[3] = (byte)(upper >> 8);
+		p[2] = (byte)(v >> 16);
+		p[3] = (byte)(v >> 24);
 	}
 
 	internal unsafe static void putUword(byte* p, ushort v)
 	{
-		uint value = v;
-		*(sbyte*)p = (sbyte)value;
-		p[1] = (byte)(value >> 8);
+		*p = (byte)v;
+		p[1] = (byte)(v >> 8);
 	}
 
 	internal unsafe static void putUlong(byte* p, uint v)
 	{
-		*(sbyte*)p = (sbyte)v;
+		*p = (byte)v;
 		p[1] = (byte)(v >> 8);
-		uint upper = v >> 16;
-		p[2] = (byte)upper;
-		p[3] = (byte)(upper >> 8);
+		p[2] = (byte)(v >> 16);
+		p[3] = (byte)(v >> 24);
 	}
 
 	internal unsafe static uint get2byte(byte* p)
@@ -825,18 +819,16 @@ internal sealed unsafe partial class Module1
 
 	internal unsafe static void put4byteMSB(byte* p, uint v)
 	{
-		uint upper = v >> 16;
-		*p = (byte)(upper >> 8);
-		p[1] = (byte)upper;
+		*p = (byte)(v >> 24);
+		p[1] = (byte)(v >> 16);
 		p[2] = (byte)(v >> 8);
 		p[3] = (byte)v;
 	}
 
 	internal unsafe static void putUlongMSB(byte* p, uint v)
 	{
-		uint upper = v >> 16;
-		*p = (byte)(upper >> 8);
-		p[1] = (byte)upper;
+		*p = (byte)(v >> 24);
+		p[1] = (byte)(v >> 16);
 		p[2] = (byte)(v >> 8);
 		p[3] = (byte)v;
 	}
