@@ -804,7 +804,7 @@ namespace GarvoBex
                 lineLen = new int[maxLines];
                 nLines = 0;
                 LogWriter = null;
-                initStupidComboBox();
+                initTransientOutputChan();
                 bCallDispose = false;
             }
             finally
@@ -903,7 +903,7 @@ namespace GarvoBex
 
         private void onLoad(System.Object sender, System.EventArgs e)
         {
-            initStupidComboBox();
+            initTransientOutputChan();
             if (LogFilenamePrefixTextBox.Items.Count == 0)
             {
                 System.IO.FileInfo[] files = new System.IO.DirectoryInfo(System.Environment.CurrentDirectory).GetFiles("*.dat");
@@ -943,7 +943,7 @@ namespace GarvoBex
         }
 
 
-        public void initStupidComboBox()
+        public void initTransientOutputChan()
         {
             if (TransientOutputChan.Text == "")
             {

@@ -405,13 +405,13 @@ namespace GarvoBex {
 		// File->Save -- serialize tagged control values
 		private void saveControls(StreamWriter cfg, String parent, Control.ControlCollection controls, int opt) {// opt: 1=cfg, 2=usr, 4=output, 8=options, 15=all
 			foreach (Control item in controls) {
-				GroupBox g = (item as GroupBox);
-				if ((g != null))
+				GroupBox g = item as GroupBox;
+				if (g != null)
 					saveControls (cfg, parent + "." + g.Name, g.Controls, opt);
-				else if ((item.Tag == null))
+				else if (item.Tag == null)
 					continue;
 				else {
-				    string tag = (string)(item.Tag);
+				    string tag = (string)item.Tag;
 			        if ((((opt & 1) != 0) && tag.StartsWith("cfg"))
 					 || (((opt & 2) != 0) && tag.StartsWith("usr"))
 					 || (((opt & 4) != 0) && tag.StartsWith("o/p"))
