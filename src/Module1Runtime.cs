@@ -1,5 +1,5 @@
 // Declarations of the C++/CLI runtime plumbing and native types that Module1.cs names.
-// No job runs through them: native structs are sized value types (sizes from the offsets the
+// None of the program's work runs through them: native structs are sized value types (sizes from the offsets the
 // code uses), native functions are imports in the style of their neighbours, and none has behaviour.
 using System;
 using System.Runtime.CompilerServices;
