@@ -318,7 +318,7 @@ namespace GarvoBex {
 			dialog.onSleepOnCANclick(null, null);
 			dialog.onFailsafeClick(null, null);
 			if (dialog.ShowDialog(this) == DialogResult.OK) {
-				uint sa = 0, sleepPGN = 0, failSafePGN = 0, f = 0;
+				uint sa = (stage2Parm[12] >> 8) & 0xFF, sleepPGN = stage2Parm[13] & 0xFFFF, failSafePGN = stage2Parm[14] & 0xFFFF, f = 0;      // not a number: keep the one in use
 				Module1.validateNumericTextBox(ref sa, dialog.B08_masterSAtextBox, null);
 				Module1.validateNumericTextBox(ref sleepPGN, dialog.B16_sleepOnCAN_PGN, null);
 				Module1.validateNumericTextBox(ref failSafePGN, dialog.B16_failSafePGN, null);

@@ -367,13 +367,13 @@ namespace GarvoBex {
                 bool verChanged = (ch == 131) && oldPvalue != dialog.VerTextBox.Text;
 				if (mainChanged) {
 					uint chg = 0;
-					Module1.validateNumericTextBox(ref chg, dialog.ItemValueTextBox, null);
-					Module1.issueObtanorCommand(0x13, ch, chg, 250, Module1.RDMaddr);
+					if (Module1.validateNumericTextBox(ref chg, dialog.ItemValueTextBox, null))      // not a number: the module keeps its value
+						Module1.issueObtanorCommand(0x13, ch, chg, 250, Module1.RDMaddr);
 				}
                 if (verChanged) {
                 	uint chg = 0;
-                    Module1.validateNumericTextBox(ref chg, dialog.VerTextBox, null);
-                    Module1.issueObtanorCommand(0x13, 130, chg, 250, Module1.RDMaddr);
+                    if (Module1.validateNumericTextBox(ref chg, dialog.VerTextBox, null))
+                        Module1.issueObtanorCommand(0x13, 130, chg, 250, Module1.RDMaddr);
                 }
                 if (mainChanged || verChanged) {
 	                pendingResp = (ushort)(1 << Array.IndexOf(identityItems, ch));

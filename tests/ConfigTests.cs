@@ -115,6 +115,7 @@ public class ConfigTests
 				d.onSleepOnCANclick(d.startupShutdownChkBox3, EventArgs.Empty);
 				d.SleepOnCANdelay.Value = 30000;
 				d.B16_sleepOnCAN_PGN.Text = "0xFEF1";
+				d.B08_masterSAtextBox.Text = d.B16_failSafePGN.Text = "zz";      // not a number: the module keeps its value
 				d.outputFailSafeChkBox.Checked = true;
 				d.FailSafeDelay.Value = 0;
 				d.onFailsafeClick(d.outputFailSafeChkBox, EventArgs.Empty);

@@ -39,6 +39,11 @@ public class LinkTests
 			Assert.Equal("4200", Box(form, "HWpartNoTextBox"));
 			Assert.Contains("tool>mod PGN=EF00 SA=250 DA=128 LEN=8 13 A6 00 00 10 68 FF FF", Tool.Trace());
 
+			Tool.WhenShown<AdvancedModuleIdentityChangeDialog>(d => { d.ItemValueTextBox.Text = "zz"; d.SendButton.PerformClick(); });
+			Tool.Call(form, "onToolsAdvancedChangeClick", Tool.Get<ToolStripMenuItem>(form, "changeHWPartToolStripMenuItem"), EventArgs.Empty);
+			Tool.PumpUntil(() => form.pendingResp == 0, 2000);
+			Assert.Equal("4200", Box(form, "HWpartNoTextBox"));      // not a number: the module keeps its part #
+
 			Tool.WhenShown<AdvancedModuleIdentityChangeDialog>(d => { d.ItemValueTextBox.Text = "4300"; d.VerTextBox.Text = "7"; d.SendButton.PerformClick(); });
 			Tool.Call(form, "onToolsAdvancedChangeClick", Tool.Get<ToolStripMenuItem>(form, "changeParmSetToolStripMenuItem"), EventArgs.Empty);
 			Tool.PumpUntil(() => Box(form, "parmPartNoTextBox") == "4300", 2000);
